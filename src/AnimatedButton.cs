@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class AnimatedButton : MonoBehaviour
+{
+    public bool interactable = true;
+}
