@@ -41,7 +41,7 @@ public class StealSendCounter : MonoBehaviour
 
         // The counter shows only when at least three missions exist and at least one is sent, so a
         // count of zero stays hidden.
-        if ((mission_number < 3))
+        if (mission_number < 3)
         {
             totalDogsSendedText.gameObject.SetActive(false);
         }
